@@ -348,42 +348,6 @@ namespace RENRABEX.BasicSettings
             return true;
            
         }
-        bool m_nonNumberEntered = false;
-
-        /// <summary>
-        /// Shared by tbxssx, tblrsx and tbfxsx. Only top-row digits, keypad digits and Backspace
-        /// leave the flag false.
-        /// </summary>
-        private void m_textBox_KeyDown(object sender, KeyEventArgs e)
-        {
-            m_nonNumberEntered = false;
-            // Determine whether the keystroke is a number from the top of the keyboard.
-            if (e.KeyCode < Keys.D0 || e.KeyCode > Keys.D9)
-            {
-                // Determine whether the keystroke is a number from the keypad.
-                if (e.KeyCode < Keys.NumPad0 || e.KeyCode > Keys.NumPad9)
-                {
-                    // Determine whether the keystroke is a backspace.
-                    if (e.KeyCode != Keys.Back)
-                    {
-                        // A non-numerical keystroke was pressed.
-                        // Set the flag to true and evaluate in KeyPress event.
-                        m_nonNumberEntered = true;
-                    }
-                }
-            }
-        }
-
-        //This event occurs after the KeyDown event and can be used to prevent
-        //characters from entering the control.
-        private void m_textBox_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            if (m_nonNumberEntered == true)
-            {
-                // Stop the character from being entered into the control since it is non-numerical.
-                e.Handled = true;
-            }
-        }
         private void dgvksList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
         }

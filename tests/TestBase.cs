@@ -1,0 +1,158 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Npgsql;
+using RENRABEX.Data;
+using RENRABEX.Kernel;
+
+namespace RENRABEX.Tests
+{
+    /// <summary>
+    /// Each test starts on a fresh database: the schema of db/schema.sql with its seed rows, built
+    /// anew in the test database renrabex_test that scripts/test.sh creates.
+    /// </summary>
+    public abstract class TestBase : IDisposable
+    {
+        protected readonly Ui ui = new Ui();
+        readonly List<Form> forms = new List<Form>();
+
+        protected TestBase()
+        {
+            DbHelper.ConnectionString = "Host=localhost;Port=5432;Database=renrabex_test;Username=postgres;Password=postgres";
+            LoginUser.yydm = "1";
+            using (NpgsqlConnection conn = new NpgsqlConnection(DbHelper.ConnectionString))
+            {
+                conn.Open();
+                string schema = File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(TestBase).Assembly.Location), "schema.sql"));
+                new NpgsqlCommand("DROP SCHEMA public CASCADE; CREATE SCHEMA public;" + schema, conn).ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>Runs SQL on the test database, for rows that other parts of the program make.</summary>
+        protected static void Sql(string sql, params object[] args)
+        {
+            DbHelper.Execute(sql, args);
+        }
+
+        protected static object Scalar(string sql, params object[] args)
+        {
+            return DbHelper.Scalar(sql, args);
+        }
+
+        /// <summary>Shows the form as the main window would, so that its Load runs.</summary>
+        protected T Open<T>(T form) where T : Form
+        {
+            forms.Add(form);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        protected static T Get<T>(object owner, string field)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null)
+                    return (T)f.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, field);
+        }
+
+        protected static void Click(object form, string button)
+        {
+            Get<Button>(form, button).PerformClick();
+            Application.DoEvents();
+        }
+
+        protected static void Text(object form, string box, string text)
+        {
+            Get<Control>(form, box).Text = text;
+        }
+
+        /// <summary>Clicks a grid cell as the mouse would: the row becomes current and selected, then CellClick is raised.</summary>
+        protected static void ClickRow(object form, string grid, int row, bool doubleClick = false)
+        {
+            DataGridView g = Get<DataGridView>(form, grid);
+            DataGridViewCell cell = g.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            g.CurrentCell = cell;
+            g.Rows[row].Selected = true;
+            Raise(g, "OnCellClick", new DataGridViewCellEventArgs(cell.ColumnIndex, row));
+            if (doubleClick)
+                Raise(g, "OnCellDoubleClick", new DataGridViewCellEventArgs(cell.ColumnIndex, row));
+            Application.DoEvents();
+        }
+
+        protected static void Raise(object control, string method, EventArgs e)
+        {
+            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { e.GetType() }, null)
+                .Invoke(control, new object[] { e });
+        }
+
+        protected static List<string> Column(object form, string grid, string column)
+        {
+            return Get<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToList();
+        }
+
+        public void Dispose()
+        {
+            forms.ForEach(f => f.Dispose());
+            ui.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// Closes each MessageBox that a job shows and records its text (Mono's MessageBoxForm keeps it
+    /// in msgbox_text), answering with Answer; runs the action given for a dialog once it is shown.
+    /// </summary>
+    public sealed class Ui : IDisposable
+    {
+        public readonly List<string> Messages = new List<string>();
+        public DialogResult Answer = DialogResult.OK;
+        readonly Timer timer = new Timer { Interval = 20 };
+        readonly Dictionary<Type, Action<Form>> dialogs = new Dictionary<Type, Action<Form>>();
+        readonly HashSet<Form> handled = new HashSet<Form>();
+
+        public Ui()
+        {
+            timer.Tick += Tick;
+            timer.Start();
+        }
+
+        public string Last => Messages.LastOrDefault();
+
+        public void On<T>(Action<T> action) where T : Form
+        {
+            dialogs[typeof(T)] = f => action((T)f);
+        }
+
+        void Tick(object sender, EventArgs e)
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!f.Visible || handled.Contains(f))
+                    continue;
+                Action<Form> action;
+                if (f.GetType().Name == "MessageBoxForm")
+                {
+                    handled.Add(f);
+                    Messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
+                    f.DialogResult = Answer;
+                }
+                else if (dialogs.TryGetValue(f.GetType(), out action) && f.Modal)
+                {
+                    handled.Add(f);
+                    action(f);
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            timer.Dispose();
+        }
+    }
+}
