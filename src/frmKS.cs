@@ -315,32 +315,32 @@ namespace RENRABEX.BasicSettings
         }
 
         /// <summary>
-        /// Shows a message for the first empty required field and returns false. It checks the
-        /// fields already on the passed keshi, not the text boxes.
+        /// Shows a message for the first empty required field and returns false. It checks what
+        /// was typed in the text boxes.
         /// </summary>
         private bool Commit(keshi ks)
         {
-            if (ks.ksmc == "")
+            if (tbksmc.Text == "")
             {
                 MessageBox.Show("科室名称不能为空！");
                 return false;
             }
-            if (ks.zdmc == "")
+            if (tbzdmc.Text == "")
             {
                 MessageBox.Show("诊断名称不能为空！");
                 return false;
             }
-            if (ks.wlks == "")
+            if (tbwlks.Text == "")
             {
                 MessageBox.Show("物理科室不能为空！");
                 return false;
             }
-            if (ks.kszdjg == "")
+            if (tbkszdjg.Text == "")
             {
                 MessageBox.Show("默认诊断不能为空！");
                 return false;
             }
-            if (ks.bglk == "")
+            if (tblkbg.Text == "")
             {
                 MessageBox.Show("报告落款不能为空！");
                 return false;

@@ -369,8 +369,8 @@ namespace RENRABEX.BasicSettings
             this.cbxhyzk.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbxhyzk.FormattingEnabled = true;
             this.cbxhyzk.Items.AddRange(new object[] {
-            "已婚",
             "未婚",
+            "已婚",
             "不限"});
             this.cbxhyzk.Location = new System.Drawing.Point(222, 368);
             this.cbxhyzk.Name = "cbxhyzk";

@@ -20,6 +20,7 @@ namespace RENRABEX.Window
         {
             Text = "RENRABEX 体检系统";
             IsMdiContainer = true;
+            Size = new System.Drawing.Size(1200, 800);
             WindowState = FormWindowState.Maximized;
             MainMenuStrip = new MenuStrip();
             Controls.Add(MainMenuStrip);
