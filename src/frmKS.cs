@@ -156,7 +156,7 @@ namespace RENRABEX.BasicSettings
             if (ks != null && zt == 0 && tbksbm.Text != "" && Commit(ks))
             {
                 // kszjm is derived from the first pinyin letters of the name.
-                ks.kszjm = StrToPinyin.GetChineseFirstSpell(ks.ksmc);
+                ks.kszjm = StrToPinyin.GetChineseFirstSpell(tbksmc.Text);
                 //修改科室信息
                 BLL.It_ks Business = ServiceContainer.GetService<It_ks>();
                 ks.ksbm = Convert.ToInt32(tbksbm.Text);
@@ -230,7 +230,7 @@ namespace RENRABEX.BasicSettings
             {
                 if (!Commit(ks))
                     return;
-                ks.kszjm = StrToPinyin.GetChineseFirstSpell(ks.ksmc);
+                ks.kszjm = StrToPinyin.GetChineseFirstSpell(tbksmc.Text);
                 //添加信科室
                 BLL.It_ks Business = ServiceContainer.GetService<It_ks>();
                

@@ -21,6 +21,7 @@ namespace RENRABEX.BasicSettings
             this.ksbm = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.ksmc = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.BsKs = new System.Windows.Forms.BindingSource(this.components);
+            this.BsKs.DataSource = typeof(RENRABEX.Entities.keshi);
             this.lblZyxx = new System.Windows.Forms.Label();
             this.dgvtjxmxx = new System.Windows.Forms.DataGridView();
             this.zxbj = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -34,6 +35,7 @@ namespace RENRABEX.BasicSettings
             this.dyfw = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.lis = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.BsJcxm = new System.Windows.Forms.BindingSource(this.components);
+            this.BsJcxm.DataSource = typeof(RENRABEX.Entities.t_jcxm);
             this.gbxjcxmbj = new System.Windows.Forms.GroupBox();
             this.tblis = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();

@@ -23,6 +23,7 @@ namespace RENRABEX.BasicSettings
             this.xmmc = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.jcxm = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.BsJcxm = new System.Windows.Forms.BindingSource(this.components);
+            this.BsJcxm.DataSource = typeof(RENRABEX.Entities.t_jcxm);
             this.gbxbw = new System.Windows.Forms.GroupBox();
             this.tbxxssx = new System.Windows.Forms.TextBox();
             this.lblxssx = new System.Windows.Forms.Label();
@@ -33,6 +34,7 @@ namespace RENRABEX.BasicSettings
             this.bwmc = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.xssx = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.bsjcbw = new System.Windows.Forms.BindingSource(this.components);
+            this.bsjcbw.DataSource = typeof(RENRABEX.Entities.t_bwwh);
             this.btnxj = new System.Windows.Forms.Button();
             this.btntj = new System.Windows.Forms.Button();
             this.btnxg = new System.Windows.Forms.Button();

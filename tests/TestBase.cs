@@ -145,7 +145,8 @@ namespace RENRABEX.Tests
                 else if (dialogs.TryGetValue(f.GetType(), out action) && f.Modal)
                 {
                     handled.Add(f);
-                    action(f);
+                    Form dialog = f;
+                    f.BeginInvoke((MethodInvoker)(() => action(dialog)));
                 }
             }
         }
