@@ -47,7 +47,8 @@ namespace RENRABEX.BasicSettings
             // Type -1 matches what the search passes when the type combo has no selection.
             List<keshi> tablek = Business.GetAllks("", -1, Convert.ToInt32(LoginUser.yydm));
             keshiBindingSource.DataSource = tablek;
-            
+            // Mono raises DataBindingComplete only for the grid's first binding, so paint here too.
+            dgvinit();
         }
 
         private void panel2_Paint(object sender, PaintEventArgs e)

@@ -14,7 +14,7 @@ namespace RENRABEX.BasicSettings
     {
         /// <summary>
         /// Form mode. It starts at 1, where Modify may update. New (button1) sets it to 0, where
-        /// Add may insert. Nothing shown sets it back to 1.
+        /// Add may insert. Picking a diagnosis sets it back to 1.
         /// </summary>
         private int zt = 1;
 
@@ -35,6 +35,8 @@ namespace RENRABEX.BasicSettings
         {
             It_jcxm jcxmService = ServiceContainer.GetService<It_jcxm>();
             tjcxmBindingSource.DataSource = jcxmService.getAllJcxm(Convert.ToInt32(cbbks.SelectedValue));
+            // Mono raises DataBindingComplete only for the grid's first binding, so paint here too.
+            dgvinit();
         }
 
         private void dgvinit()
@@ -77,6 +79,7 @@ namespace RENRABEX.BasicSettings
                 tbzdjg.Text = dgvkszdjglist.Rows[rowIndex].Cells["zdjg"].Value.ToString();
                 // zdxh goes into the hidden label and becomes the key that Modify sends to Update.
                 lbzdxh.Text = dgvkszdjglist.Rows[rowIndex].Cells["zdxh"].Value.ToString();
+                zt = 1;
             }
         }
 

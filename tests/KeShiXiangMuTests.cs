@@ -64,6 +64,8 @@ namespace RENRABEX.Tests
             Assert.Equal(Color.Red, grid.Rows[0].DefaultCellStyle.BackColor);
             Assert.NotEqual(Color.Red, grid.Rows[1].DefaultCellStyle.BackColor);
 
+            Assert.Equal(Color.Red, Get<DataGridView>(Open(new frmKS()), "dgvksList").Rows[0].DefaultCellStyle.BackColor);
+
             Text(f, "tbSelectksmc", "外");
             Click(f, "button6");
             Assert.Equal(new[] { "普外科" }, Column(f, "dgvksList", "科室名称"));
