@@ -67,7 +67,8 @@ namespace RENRABEX.BasicSettings
             {
                 return;
             }
-            dgv_kczks.Rows.RemoveAt(e.RowIndex);
+            // The row leaves the bound table; Mono's grid would only drop its own row.
+            (dgv_kczks.Rows[e.RowIndex].DataBoundItem as DataRowView).Delete();
         }
 
         private void btn_save_Click(object sender, EventArgs e)
@@ -115,6 +116,9 @@ namespace RENRABEX.BasicSettings
                 t.Columns.Add("ksbm", Type.GetType("System.Int32"));
                 t.Columns.Add("ksmc", Type.GetType("System.String"));
                 t.Columns.Add("zxbz", Type.GetType("System.String"));
+                // Mono's grid does not pick up columns added to its bound table, so bind it again.
+                dgv_kczks.DataSource = null;
+                dgv_kczks.DataSource = t;
             }
             // Each department may appear once per operator. ksbm is an int, so the filter compares
             // numerically.
@@ -146,7 +150,7 @@ namespace RENRABEX.BasicSettings
         {
             if (dgv_kczks.SelectedRows.Count > 0)
             {
-                dgv_kczks.Rows.Remove(dgv_kczks.SelectedRows[0]);
+                (dgv_kczks.SelectedRows[0].DataBoundItem as DataRowView).Delete();
             }
             else
             {

@@ -62,10 +62,12 @@ namespace RENRABEX.Tests
             throw new MissingFieldException(owner.GetType().Name, field);
         }
 
-        protected static void Click(object form, string button)
+        protected void Click(object form, string button)
         {
             Get<Button>(form, button).PerformClick();
             Application.DoEvents();
+            if (ui.Error != null)
+                throw ui.Error;
         }
 
         protected static void Text(object form, string box, string text)
@@ -112,9 +114,12 @@ namespace RENRABEX.Tests
     {
         public readonly List<string> Messages = new List<string>();
         public DialogResult Answer = DialogResult.OK;
+        /// <summary>What failed in a dialog's action, or an unexpected dialog; Click throws it.</summary>
+        public Exception Error;
         readonly Timer timer = new Timer { Interval = 20 };
         readonly Dictionary<Type, Action<Form>> dialogs = new Dictionary<Type, Action<Form>>();
         readonly HashSet<Form> handled = new HashSet<Form>();
+        readonly Dictionary<Form, DateTime> finished = new Dictionary<Form, DateTime>();
 
         public Ui()
         {
@@ -133,6 +138,13 @@ namespace RENRABEX.Tests
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
+                DateTime done;
+                if (f.Visible && finished.TryGetValue(f, out done) && DateTime.Now - done > TimeSpan.FromSeconds(2))
+                {
+                    finished.Remove(f);
+                    Error = new InvalidOperationException(f.Name + " left open after: " + string.Join(" / ", Messages));
+                    f.Close();
+                }
                 if (!f.Visible || handled.Contains(f))
                     continue;
                 Action<Form> action;
@@ -146,7 +158,25 @@ namespace RENRABEX.Tests
                 {
                     handled.Add(f);
                     Form dialog = f;
-                    f.BeginInvoke((MethodInvoker)(() => action(dialog)));
+                    f.BeginInvoke((MethodInvoker)(() =>
+                    {
+                        try
+                        {
+                            action(dialog);
+                            finished[dialog] = DateTime.Now;
+                        }
+                        catch (Exception ex)
+                        {
+                            Error = ex;
+                            dialog.Close();
+                        }
+                    }));
+                }
+                else if (f.Modal)
+                {
+                    handled.Add(f);
+                    Error = new InvalidOperationException("unexpected dialog " + f.Name);
+                    f.Close();
                 }
             }
         }

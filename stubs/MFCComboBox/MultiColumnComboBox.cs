@@ -30,6 +30,21 @@ namespace MFCComboBox
     {
         public List<MComboColumn> ViewColList { get; } = new List<MComboColumn>();
 
+        /// <summary>Selects the item whose ValueMember has the value, whatever its numeric type.</summary>
+        public new object SelectedValue
+        {
+            get { return base.SelectedValue; }
+            set
+            {
+                SelectedIndex = -1;
+                for (int i = 0; i < Items.Count; i++)
+                {
+                    if (System.Convert.ToString(FilterItemOnProperty(Items[i], ValueMember)) == System.Convert.ToString(value))
+                        SelectedIndex = i;
+                }
+            }
+        }
+
         protected override void OnMeasureItem(MeasureItemEventArgs e)
         {
             e.ItemHeight = Font.Height + 2;
