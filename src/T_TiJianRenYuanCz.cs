@@ -56,9 +56,9 @@ namespace RENRABEX.BasicSettings
                             tbxb.Text = model.xb == 0 ? "男" : "女";
                             switch (model.hyzk.ToString())
                             {
-                                case "0": tbtjztz.Text = "未婚"; break;
-                                case "1": tbtjztz.Text = "已婚"; break;
-                                case "2": tbtjztz.Text = "未知"; break;
+                                case "0": tbhyzk.Text = "未婚"; break;
+                                case "1": tbhyzk.Text = "已婚"; break;
+                                case "2": tbhyzk.Text = "未知"; break;
                             }
                             tbhyh.Text = model.hyh.ToString();
                             switch (model.tmztz.ToString())
@@ -89,12 +89,13 @@ namespace RENRABEX.BasicSettings
                             tbxb.Text = model.xb == 0 ? "男" : "女";
                             switch (model.hyzk.ToString())
                             {
-                                case "0": tbtjztz.Text = "未婚"; break;
-                                case "1": tbtjztz.Text = "已婚"; break;
-                                case "2": tbtjztz.Text = "未知"; break;
+                                case "0": tbhyzk.Text = "未婚"; break;
+                                case "1": tbhyzk.Text = "已婚"; break;
+                                case "2": tbhyzk.Text = "未知"; break;
                             }
                             tbhyh.Text = model.hyh.ToString();
-                            comboBox1.SelectedValue = model.tmztz;
+                            // The drop-down values are strings; Mono matches them only to a string.
+                            comboBox1.SelectedValue = model.tmztz.ToString();
                             IShouFei ishoufei = ServiceContainer.GetService<IShouFei>();
                             dto_htfz dtogroup = ishoufei.getkhfzbytm(tm);
                             tbdw.Text = dtogroup.khmc;

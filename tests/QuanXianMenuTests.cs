@@ -20,14 +20,6 @@ namespace RENRABEX.Tests
             ServiceContainer.GetService<It_ks>().Insert(new keshi { ksbm = ksbm, ksmc = ksmc, xssx = ksbm, fddm = 1, zhuxiao = zhuxiao });
         }
 
-        static void Select(object form, string grid, int row)
-        {
-            DataGridView g = Get<DataGridView>(form, grid);
-            g.ClearSelection();
-            g.CurrentCell = g.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            g.Rows[row].Selected = true;
-        }
-
         [Fact]
         public void LuRuQuanXianJob()
         {

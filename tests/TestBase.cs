@@ -88,6 +88,15 @@ namespace RENRABEX.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Selects a grid row as a click would, without raising the click.</summary>
+        protected static void Select(object form, string grid, int row)
+        {
+            DataGridView g = Get<DataGridView>(form, grid);
+            g.ClearSelection();
+            g.CurrentCell = g.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            g.Rows[row].Selected = true;
+        }
+
         protected static void Raise(object control, string method, EventArgs e)
         {
             control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { e.GetType() }, null)
