@@ -5,7 +5,6 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 scripts/setup.sh renrabex
 dotnet build RENRABEX.csproj -nologo -v q
-export MONO_IOMAP=all
 if [ -n "${DISPLAY:-}" ]; then
   exec mono bin/Debug/net48/RENRABEX.exe
 else

@@ -7,5 +7,4 @@ su postgres -c "dropdb --if-exists renrabex_test" 2>/dev/null || true
 scripts/setup.sh renrabex_test
 dotnet build tests/RENRABEX.Tests.csproj -nologo -v q
 cd tests/bin/Debug/net48
-export MONO_IOMAP=all
 timeout 1200 xvfb-run -a -s "-screen 0 1280x1024x24" mono xunit.console.exe RENRABEX.Tests.dll -parallel none -noshadow -xml ../../../results.xml
