@@ -64,6 +64,7 @@ INSERT INTO sys_maxid (tablename, keyname) VALUES
 
 INSERT INTO sys_ass (id, assname) VALUES (1, 'RENRABEX');
 
+-- 体检人员操作 (T_TiJianRenYuanCz) has no [Module] attribute: its mkid is this schema's own.
 INSERT INTO sys_module (id, assid, mkid, mkname, mklm) VALUES
     (1, 1, '93EE06A5-D866-410C-8646-711DCCB674BD', '体检科室管理', 'RENRABEX.BasicSettings.frmKS'),
     (2, 1, 'FB9B0205-9FFB-44C0-BDA2-976BD966B011', '体检项目设置', 'RENRABEX.BasicSettings.frmSetTiJianXiangMu'),

@@ -3,7 +3,8 @@
 # renrabex_test from db/schema.sql, builds, and runs the xunit console under mono and Xvfb.
 set -euo pipefail
 cd "$(dirname "$0")/.."
-su postgres -c "dropdb --if-exists renrabex_test" 2>/dev/null || true
+scripts/setup.sh
+su postgres -c "dropdb --if-exists renrabex_test"
 scripts/setup.sh renrabex_test
 dotnet build tests/RENRABEX.Tests.csproj -nologo -v q
 cd tests/bin/Debug/net48
