@@ -16,6 +16,8 @@ namespace RENRABEX
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // As on .NET, an error in one window is shown and the program goes on (Mono would end it).
+            Application.ThreadException += (sender, e) => MessageBox.Show(e.Exception.Message, "错误");
             DbHelper.ConnectionString = ConfigurationManager.ConnectionStrings["RENRABEX"].ConnectionString;
             LoginUser.yydm = ConfigurationManager.AppSettings["yydm"];
             Application.Run(new RENRABEX.Window.frmMain());
