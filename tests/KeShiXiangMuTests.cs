@@ -30,14 +30,6 @@ namespace RENRABEX.Tests
             Get<ComboBox>(f, "cbbdynr").SelectedIndex = 0;
         }
 
-        static int AddKs(string ksmc, int lx = 0, int fddm = 1)
-        {
-            keshi ks = new keshi { ksmc = ksmc, lx = lx, fddm = fddm, xssx = 1 };
-            ks.ksbm = ServiceContainer.GetService<IBasic>().GetMax(ks.DbTableName, 1);
-            Assert.Equal(1, ServiceContainer.GetService<It_ks>().Insert(ks).State);
-            return ks.ksbm;
-        }
-
         [Fact]
         public void KeShiJob()
         {
@@ -97,9 +89,9 @@ namespace RENRABEX.Tests
         [Fact]
         public void GetAllksFiltersByNameTypeAndBranch()
         {
-            AddKs("内科", 0, 1);
-            AddKs("检验科", 1, 1);
-            AddKs("分院内科", 0, 2);
+            AddKs("内科");
+            AddKs("检验科", lx: 1);
+            AddKs("分院内科", fddm: 2);
             It_ks service = ServiceContainer.GetService<It_ks>();
             Assert.Equal(3, service.GetAllks("", -1, 0).Count);
             Assert.Equal(new[] { "内科", "分院内科" }, service.GetAllks("内", -1, 0).Select(k => k.ksmc));

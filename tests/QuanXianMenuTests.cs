@@ -15,17 +15,12 @@ namespace RENRABEX.Tests
     /// <summary>录入权限维护 and 菜单维护.</summary>
     public class QuanXianMenuTests : TestBase
     {
-        static void Ks(int ksbm, string ksmc, int zhuxiao = 0)
-        {
-            ServiceContainer.GetService<It_ks>().Insert(new keshi { ksbm = ksbm, ksmc = ksmc, xssx = ksbm, fddm = 1, zhuxiao = zhuxiao });
-        }
-
         [Fact]
         public void LuRuQuanXianJob()
         {
-            Ks(1, "内科");
-            Ks(2, "外科", 1);
-            Ks(3, "眼科");
+            AddKs("内科");
+            AddKs("外科", zhuxiao: 1);
+            AddKs("眼科");
             LuRuQuanXian f = Open(new LuRuQuanXian());
             Assert.Equal(new[] { "admin", "doctor1" }, Column(f, "dgv_czylist", "col_czyname"));
             Assert.Equal(new[] { "未注销", "已注销", "未注销" }, Column(f, "dgv_syks", "col_zxbz1"));
@@ -55,7 +50,7 @@ namespace RENRABEX.Tests
         [Fact]
         public void LuRuQuanXianRefusesBeforeAnOperatorIsPicked()
         {
-            Ks(1, "内科");
+            AddKs("内科");
             LuRuQuanXian f = Open(new LuRuQuanXian());
             Click(f, "btn_save");
             Assert.Equal("请选择要维护的操作员！", ui.Last);
@@ -67,9 +62,9 @@ namespace RENRABEX.Tests
         [Fact]
         public void SetuserksqxReplacesTheSet()
         {
-            Ks(1, "内科");
-            Ks(2, "外科");
-            Ks(3, "眼科");
+            AddKs("内科");
+            AddKs("外科");
+            AddKs("眼科");
             IQuanXian qx = ServiceContainer.GetService<IQuanXian>();
             Assert.Equal(1, qx.setuserksqx("admin", new List<int> { 1, 2 }).State);
             Assert.Equal(1, qx.setuserksqx("admin", new List<int> { 2, 3 }).State);

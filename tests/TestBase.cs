@@ -4,9 +4,13 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using EAS.Services;
 using Npgsql;
+using RENRABEX.BLL;
 using RENRABEX.Data;
+using RENRABEX.Entities;
 using RENRABEX.Kernel;
+using Xunit;
 
 namespace RENRABEX.Tests
 {
@@ -29,6 +33,15 @@ namespace RENRABEX.Tests
                 string schema = File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(TestBase).Assembly.Location), "schema.sql"));
                 new NpgsqlCommand("DROP SCHEMA public CASCADE; CREATE SCHEMA public;" + schema, conn).ExecuteNonQuery();
             }
+        }
+
+        /// <summary>Stores a department through the service, its code from IBasic.GetMax, as 新建 and 添加 do.</summary>
+        protected static int AddKs(string ksmc, int xssx = 1, int lx = 0, int fddm = 1, int zhuxiao = 0)
+        {
+            keshi ks = new keshi { ksmc = ksmc, xssx = xssx, lx = lx, fddm = fddm, zhuxiao = zhuxiao };
+            ks.ksbm = ServiceContainer.GetService<IBasic>().GetMax(ks.DbTableName, 1);
+            Assert.Equal(1, ServiceContainer.GetService<It_ks>().Insert(ks).State);
+            return ks.ksbm;
         }
 
         /// <summary>Runs SQL on the test database, for rows that other parts of the program make.</summary>

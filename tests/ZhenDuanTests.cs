@@ -17,13 +17,6 @@ namespace RENRABEX.Tests
             return ServiceContainer.GetService<IBasic>().GetMax(table, 1);
         }
 
-        static int Ks(string ksmc, int xssx)
-        {
-            keshi ks = new keshi { ksbm = Key("keshi"), ksmc = ksmc, xssx = xssx, fddm = 1 };
-            ServiceContainer.GetService<It_ks>().Insert(ks);
-            return ks.ksbm;
-        }
-
         static int Xm(int ksbm, string jcxmmc, int xssx, int zhuxiao = 0)
         {
             t_jcxm xm = new t_jcxm { jcxmbm = Key("t_jcxm"), ksbm = ksbm, jcxmmc = jcxmmc, xssx = xssx, zhuxiao = zhuxiao };
@@ -41,7 +34,7 @@ namespace RENRABEX.Tests
         [Fact]
         public void ZhenDuanJobModifiesAfterNewOncePicked()
         {
-            int ksbm = Ks("内科", 1);
+            int ksbm = AddKs("内科", 1);
             Xm(ksbm, "血压", 1);
             Xm(ksbm, "旧项目", 2, 1);
             frmKeShiZhenDuan f = Open(new frmKeShiZhenDuan());
@@ -76,7 +69,7 @@ namespace RENRABEX.Tests
         [Fact]
         public void ZhenDuanRefusesEmptyFieldsAndUnpickedDiagnosis()
         {
-            Xm(Ks("内科", 1), "血压", 1);
+            Xm(AddKs("内科", 1), "血压", 1);
             frmKeShiZhenDuan f = Open(new frmKeShiZhenDuan());
             Click(f, "button3");
             Assert.Equal("请选择要操作的诊断！", ui.Last);
@@ -94,7 +87,7 @@ namespace RENRABEX.Tests
         [Fact]
         public void ChangJianJieGuoJob()
         {
-            int zdxh = Zd(Xm(Ks("内科", 1), "血压", 1), "高血压", 1);
+            int zdxh = Zd(Xm(AddKs("内科", 1), "血压", 1), "高血压", 1);
             frmChangJianJieGuo f = Open(new frmChangJianJieGuo());
             ClickRow(f, "dgvzhxmlist", 0);
             ClickRow(f, "dgvkszdjg", 0);
@@ -127,7 +120,7 @@ namespace RENRABEX.Tests
         [Fact]
         public void ChangJianJieGuoRefusesResultWithoutDiagnosis()
         {
-            Zd(Xm(Ks("内科", 1), "血压", 1), "高血压", 1);
+            Zd(Xm(AddKs("内科", 1), "血压", 1), "高血压", 1);
             frmChangJianJieGuo f = Open(new frmChangJianJieGuo());
             Click(f, "button1");
             Text(f, "tbxssx", "1");
@@ -142,8 +135,8 @@ namespace RENRABEX.Tests
         [Fact]
         public void BuWeiJob()
         {
-            Xm(Ks("内科", 1), "血压", 1);
-            int jcxm = Xm(Ks("外科", 2), "四肢", 1);
+            Xm(AddKs("内科", 1), "血压", 1);
+            int jcxm = Xm(AddKs("外科", 2), "四肢", 1);
             fromTiJianBuWeiWeiHu f = Open(new fromTiJianBuWeiWeiHu());
             Assert.Equal(new[] { "血压" }, Column(f, "dgvtjxmxx", "xmmc"));
             ComboBox cbxKs = Get<ComboBox>(f, "cbxKs");
@@ -177,7 +170,7 @@ namespace RENRABEX.Tests
         [Fact]
         public void BuWeiRefusesNonNumericOrder()
         {
-            Xm(Ks("内科", 1), "血压", 1);
+            Xm(AddKs("内科", 1), "血压", 1);
             fromTiJianBuWeiWeiHu f = Open(new fromTiJianBuWeiWeiHu());
             Text(f, "tbxbwmc", "左臂");
             Text(f, "tbxxssx", "一");
@@ -193,8 +186,8 @@ namespace RENRABEX.Tests
         [Fact]
         public void ListsHoldOnlyTheirParentsRowsInDisplayOrder()
         {
-            int ksbm = Ks("内科", 1);
-            Ks("外科", 2);
+            int ksbm = AddKs("内科", 1);
+            AddKs("外科", 2);
             int a = Xm(ksbm, "血压", 2);
             int b = Xm(ksbm, "心率", 1);
             Assert.Equal(new[] { b, a }, ServiceContainer.GetService<It_jcxm>().getAllJcxm(ksbm).Select(x => x.jcxmbm));
