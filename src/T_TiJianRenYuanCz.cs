@@ -56,25 +56,12 @@ namespace RENRABEX.BasicSettings
                             tbxb.Text = model.xb == 0 ? "男" : "女";
                             switch (model.hyzk.ToString())
                             {
-                                case "0": tbhyzk.Text = "未婚"; break;
-                                case "1": tbhyzk.Text = "已婚"; break;
-                                case "2": tbhyzk.Text = "未知"; break;
+                                case "0": tbtjztz.Text = "未婚"; break;
+                                case "1": tbtjztz.Text = "已婚"; break;
+                                case "2": tbtjztz.Text = "未知"; break;
                             }
                             tbhyh.Text = model.hyh.ToString();
-                            switch (model.tmztz.ToString())
-                            {
-                                case "-2": tbtjztz.Text = "待查状态"; break;
-                                case "0": tbtjztz.Text = "待查状态"; break;
-                                case "1": tbtjztz.Text = "登记未交费状态"; break;
-                                case "2": tbtjztz.Text = "交费在检查状态"; break;
-                                case "3": tbtjztz.Text = "加项未收费状态"; break;
-                                case "4": tbtjztz.Text = "体检结束状态"; break;
-                                case "5": tbtjztz.Text = "待分析状态"; break;
-                                case "6": tbtjztz.Text = "待打印报告状态"; break;
-                                case "7": tbtjztz.Text = "打印完成状态"; break;
-                                case "8": tbtjztz.Text = "客服交接状态"; break;
-                                case "9": tbtjztz.Text = "报告送达客户状态"; break;
-                            }
+                            comboBox1.SelectedValue = model.tmztz.ToString();
                         }
                         else
                         {
@@ -89,9 +76,9 @@ namespace RENRABEX.BasicSettings
                             tbxb.Text = model.xb == 0 ? "男" : "女";
                             switch (model.hyzk.ToString())
                             {
-                                case "0": tbhyzk.Text = "未婚"; break;
-                                case "1": tbhyzk.Text = "已婚"; break;
-                                case "2": tbhyzk.Text = "未知"; break;
+                                case "0": tbtjztz.Text = "未婚"; break;
+                                case "1": tbtjztz.Text = "已婚"; break;
+                                case "2": tbtjztz.Text = "未知"; break;
                             }
                             tbhyh.Text = model.hyh.ToString();
                             // The drop-down values are strings; Mono matches them only to a string.
@@ -130,7 +117,6 @@ namespace RENRABEX.BasicSettings
             // No row is left selected after loading. The context menu will not open until the user
             // picks a row.
             dgvtjxm.ClearSelection();
-            dgvtjxm.Refresh();
             for (int i = 0; i < dgvtjxm.Rows.Count; i++)
             {
                 int ztz = Convert.ToInt32(dgvtjxm.Rows[i].Cells["ztz"].Value);
@@ -153,6 +139,8 @@ namespace RENRABEX.BasicSettings
                     dgvtjxm.Rows[i].DefaultCellStyle.BackColor = Color.FromArgb(128, 255, 128); //"#80FF80";
                 }
             }
+            // Mono repaints the rows only on a refresh after their colours are set.
+            dgvtjxm.Refresh();
         }
 
         /// <summary>

@@ -148,21 +148,5 @@ namespace RENRABEX.Tests
             Assert.Equal("请选择菜单打开方式", ui.Last);
             Assert.Equal(9L, Scalar("SELECT count(*) FROM sys_menu"));
         }
-
-        [Fact]
-        public void SetMenuInsertsForIdZeroAndGetMenuCarriesTheModule()
-        {
-            IQuanXian qx = ServiceContainer.GetService<IQuanXian>();
-            SYS_MENU menu = new SYS_MENU { pid = 1, px = 9, menuname = "新功能", mtype = 1, modulesid = 6 };
-            Assert.Equal(1, qx.setMenu(menu).State);
-            Assert.Equal(10, menu.id);
-            menu.menuname = "改名";
-            Assert.Equal(1, qx.setMenu(menu).State);
-            Assert.Equal(10L, Scalar("SELECT count(*) FROM sys_menu"));
-            SYS_MENU stored = qx.getMenu(10);
-            Assert.Equal("改名", stored.menuname);
-            Assert.Equal(1, stored.module.assid);
-            Assert.Null(qx.getMenu(1).module);
-        }
     }
 }

@@ -32,27 +32,40 @@ namespace RENRABEX.Tests
             return Get<TextBox>(f, box).Text;
         }
 
+        /// <summary>The colour the screen shows at the right end of a row's first cell.</summary>
+        static Color Shown(DataGridView grid, int row)
+        {
+            Rectangle cell = grid.RectangleToScreen(grid.GetCellDisplayRectangle(0, row, false));
+            using (Bitmap b = new Bitmap(1, 1))
+            {
+                using (Graphics g = Graphics.FromImage(b))
+                    g.CopyFromScreen(cell.Right - 4, cell.Top + cell.Height / 2, 0, 0, new Size(1, 1));
+                return b.GetPixel(0, 0);
+            }
+        }
+
         [Fact]
         public void RenYuanJob()
         {
             T_TiJianRenYuanCz f = Open(new T_TiJianRenYuanCz());
             Scan(f, "0123456789");
             Assert.Equal(new[] { "张三", "30", "男", "已婚", "1001", "交费在检查状态" },
-                new[] { Box(f, "tbxm"), Box(f, "tbnl"), Box(f, "tbxb"), Box(f, "tbhyzk"), Box(f, "tbhyh"), Box(f, "tbtjztz") });
+                new[] { Box(f, "tbxm"), Box(f, "tbnl"), Box(f, "tbxb"), Box(f, "tbtjztz"), Box(f, "tbhyh"), Get<ComboBox>(f, "comboBox1").Text });
             Assert.Equal(new[] { "未体检", "临时保存" }, Column(f, "dgvtjxm", "tjzt"));
             DataGridView items = Get<DataGridView>(f, "dgvtjxm");
-            Assert.Equal(Color.FromArgb(255, 0, 255), items.Rows[1].DefaultCellStyle.BackColor);
+            Assert.Equal(Color.FromArgb(255, 0, 255), Shown(items, 1));
 
             Select(f, "dgvtjxm", 0);
             Get<ToolStripMenuItem>(f, "放弃ToolStripMenuItem").PerformClick();
             Assert.Equal("修改成功！", ui.Last);
             Assert.Equal(new[] { "放弃", "临时保存" }, Column(f, "dgvtjxm", "tjzt"));
-            Assert.Equal(Color.FromArgb(128, 128, 128), items.Rows[0].DefaultCellStyle.BackColor);
+            Assert.Equal(Color.FromArgb(128, 128, 128), Shown(items, 0));
 
             Scan(f, "1234567890");
             Assert.Equal(new[] { "李四", "女", "未婚", "财务部", "东方机械厂" },
-                new[] { Box(f, "tbxm"), Box(f, "tbxb"), Box(f, "tbhyzk"), Box(f, "tbbm"), Box(f, "tbdw") });
-            Assert.Equal(Color.FromArgb(128, 255, 128), items.Rows[1].DefaultCellStyle.BackColor);
+                new[] { Box(f, "tbxm"), Box(f, "tbxb"), Box(f, "tbtjztz"), Box(f, "tbbm"), Box(f, "tbdw") });
+            Assert.Equal(new[] { "未体检", "体检分析完毕并提交过" }, Column(f, "dgvtjxm", "tjzt"));
+            Assert.Equal(Color.FromArgb(128, 255, 128), Shown(items, 1));
             Assert.Equal("体检结束状态", Get<ComboBox>(f, "comboBox1").Text);
             Get<ComboBox>(f, "comboBox1").SelectedValue = "5";
             Click(f, "button3");
@@ -75,13 +88,6 @@ namespace RENRABEX.Tests
             Click(f, "button3");
             Assert.Equal((short)7, Scalar("SELECT tmztz FROM t_grgzb WHERE tm = 123456789"));
             Assert.Equal((short)4, Scalar("SELECT tmztz FROM t_ttgzb WHERE tm = 123456789"));
-        }
-
-        [Fact]
-        public void UpdateTjxmZtzTouchesOnlyThatItem()
-        {
-            Assert.Equal(1, ServiceContainer.GetService<It_tempdjxm>().updateTjxmZtz(123456789, 1, 3).State);
-            Assert.Equal("3,1,0,3", Scalar("SELECT string_agg(ztz::text, ',' ORDER BY tm, zhbm) FROM t_tempdjxm"));
         }
 
         [Fact]

@@ -27,12 +27,8 @@ namespace RENRABEX.Tests
         {
             DbHelper.ConnectionString = "Host=localhost;Port=5432;Database=renrabex_test;Username=postgres;Password=postgres";
             LoginUser.yydm = "1";
-            using (NpgsqlConnection conn = new NpgsqlConnection(DbHelper.ConnectionString))
-            {
-                conn.Open();
-                string schema = File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(TestBase).Assembly.Location), "schema.sql"));
-                new NpgsqlCommand("DROP SCHEMA public CASCADE; CREATE SCHEMA public;" + schema, conn).ExecuteNonQuery();
-            }
+            string schema = File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(TestBase).Assembly.Location), "schema.sql"));
+            Sql("DROP SCHEMA public CASCADE; CREATE SCHEMA public;" + schema);
         }
 
         /// <summary>Stores a department through the service, its code from IBasic.GetMax, as 新建 and 添加 do.</summary>
@@ -47,7 +43,11 @@ namespace RENRABEX.Tests
         /// <summary>Runs SQL on the test database, for rows that other parts of the program make.</summary>
         protected static void Sql(string sql, params object[] args)
         {
-            DbHelper.Execute(sql, args);
+            using (NpgsqlConnection conn = new NpgsqlConnection(DbHelper.ConnectionString))
+            {
+                conn.Open();
+                DbHelper.Execute(conn, sql, args);
+            }
         }
 
         protected static object Scalar(string sql, params object[] args)

@@ -59,11 +59,6 @@ namespace RENRABEX.Data
             return Run(conn => Command(conn, sql, args).ExecuteScalar());
         }
 
-        public static int Execute(string sql, params object[] args)
-        {
-            return Run(conn => Execute(conn, sql, args));
-        }
-
         /// <summary>
         /// 在 Save 的事务连接上执行
         /// </summary>
