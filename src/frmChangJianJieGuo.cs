@@ -115,6 +115,8 @@ namespace RENRABEX.BasicSettings
         private void cbbks_SelectedIndexChanged(object sender, EventArgs e)
         {
             It_jcxm service = ServiceContainer.GetService<It_jcxm>();
+            // Mono: the grid's current row must lie inside the new list, or rebinding throws "Parameter name: y".
+            tjcxmBindingSource.Position = 0;
             // SelectedValue is ksbm, the combo's ValueMember.
             tjcxmBindingSource.DataSource = service.getAllJcxm(Convert.ToInt32(cbbks.SelectedValue));
 
@@ -128,6 +130,7 @@ namespace RENRABEX.BasicSettings
             else
             {
                 It_kszdjg service = ServiceContainer.GetService<It_kszdjg>();
+                tkszdjgBindingSource.Position = 0;
                 tkszdjgBindingSource.DataSource = service.GetzdjgByjcxmID(Convert.ToInt32(dgvzhxmlist.Rows[e.RowIndex].Cells["jcxmbmDataGridViewTextBoxColumn"].Value));
             }
         }

@@ -102,6 +102,8 @@ namespace RENRABEX.BasicSettings
             It_ks Business = ServiceContainer.GetService<It_ks>();
             // Unlike load, the third argument here is 0 rather than LoginUser.yydm.
             List<keshi> tablek = Business.GetAllks(tbSelectksmc.Text, cbblx.SelectedIndex,0);
+            // Mono: the grid's current row must lie inside the new list, or rebinding throws "Parameter name: y".
+            keshiBindingSource.Position = 0;
             keshiBindingSource.DataSource = tablek;
            
             dgvinit(); 

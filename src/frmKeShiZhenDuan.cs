@@ -34,6 +34,8 @@ namespace RENRABEX.BasicSettings
         private void cbbks_SelectedIndexChanged(object sender, EventArgs e)
         {
             It_jcxm jcxmService = ServiceContainer.GetService<It_jcxm>();
+            // Mono: the grid's current row must lie inside the new list, or rebinding throws "Parameter name: y".
+            tjcxmBindingSource.Position = 0;
             tjcxmBindingSource.DataSource = jcxmService.getAllJcxm(Convert.ToInt32(cbbks.SelectedValue));
             // Mono raises DataBindingComplete only for the grid's first binding, so paint here too.
             dgvinit();
@@ -145,6 +147,7 @@ namespace RENRABEX.BasicSettings
         {
             int jcxmId = Convert.ToInt32(dgvjcxmlist.Rows[dgvjcxmlist.CurrentRow.Index].Cells["jcxmbm"].Value);
             It_kszdjg kszdjgService = ServiceContainer.GetService<It_kszdjg>();
+            tkszdjgBindingSource.Position = 0;
             tkszdjgBindingSource.DataSource = kszdjgService.GetzdjgByjcxmID(jcxmId);
             // The hidden label holds the item code that both Add and Modify write into jcxmbm.
             lbjcxmbm.Text = jcxmId.ToString();

@@ -45,6 +45,8 @@ namespace RENRABEX.BasicSettings
                 It_jcxm sv_jcxm = ServiceContainer.GetService<It_jcxm>();
 
                 List<t_jcxm> lis_jcxm = sv_jcxm.getAllJcxm(Convert.ToInt32(ksbm));
+                // Mono: the grid's current row must lie inside the new list, or rebinding throws "Parameter name: y".
+                BsJcxm.Position = 0;
                 BsJcxm.DataSource = lis_jcxm;
                 dgvtjxmxx.Refresh();
                 // The item list can be empty for a department, so row 0 is selected only if it

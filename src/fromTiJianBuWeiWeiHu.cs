@@ -42,6 +42,8 @@ namespace RENRABEX.BasicSettings
         {
             It_jcxm it_Jcxm = EAS.Services.ServiceContainer.GetService<It_jcxm>();
             List<t_jcxm> list=it_Jcxm.getAllJcxm(ksbm);
+            // Mono: the grid's current row must lie inside the new list, or rebinding throws "Parameter name: y".
+            BsJcxm.Position = 0;
             BsJcxm.DataSource = list;
             dgvtjxmxx.Refresh();
             if (dgvtjxmxx.Rows.Count > 0)
@@ -68,6 +70,7 @@ namespace RENRABEX.BasicSettings
                 string jcxm = dgvtjxmxx.Rows[index].Cells["jcxm"].Value.ToString();
                 It_bwwh it_Bwwh = EAS.Services.ServiceContainer.GetService<It_bwwh>();
                 List<t_bwwh> list = it_Bwwh.getAllBwwh(Convert.ToInt32(jcxm));
+                bsjcbw.Position = 0;
                 bsjcbw.DataSource = list;
                 dgvtjbw.Refresh();
                 // Selecting the first part fills the edit boxes. With no parts they keep their

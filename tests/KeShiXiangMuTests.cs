@@ -167,6 +167,12 @@ namespace RENRABEX.Tests
             Click(f, "btnUpdate");
             Assert.Equal("添加成功！", ui.Last);
             Assert.Equal("血压偏高", ServiceContainer.GetService<It_kszdjg>().GetzdjgByjcxmID(1).Single().zdjg);
+
+            Sql("INSERT INTO t_jcxm (jcxmbm, ksbm, jcxmmc, xssx, zhuxiao) VALUES (2, @p0, '心率', 2, 0), (3, @p1, '甲状腺', 1, 0)", ksbm, AddKs("外科", 2));
+            f = Open(new frmSetTiJianXiangMu());
+            ClickRow(f, "dgvtjxmxx", 1);
+            ClickRow(f, "dgvkslist", 1);
+            Assert.Equal(new[] { "外科", "甲状腺" }, new[] { Get<TextBox>(f, "tbxjcks").Text, Get<TextBox>(f, "tbxxmmc").Text });
         }
 
         [Fact]
