@@ -62,6 +62,9 @@ namespace RENRABEX.BasicSettings
                             }
                             tbhyh.Text = model.hyh.ToString();
                             comboBox1.SelectedValue = model.tmztz.ToString();
+                            // An individual has no department or company, so an earlier group member's are cleared.
+                            tbbm.Text = "";
+                            tbdw.Text = "";
                         }
                         else
                         {

@@ -137,10 +137,12 @@ namespace RENRABEX.BasicSettings
 
         /// <summary>
         /// Reads CurrentRow rather than the event args, which is what lets button3 call it with
-        /// null, null to reload. Needs a current diagnosis row.
+        /// null, null to reload. Does nothing without a current diagnosis row.
         /// </summary>
         private void dgvkszdjg_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (dgvkszdjg.CurrentRow == null)
+                return;
             tjgwhBindingSource.DataSource = null;
             It_jgwh ServiceQuery = ServiceContainer.GetService<It_jgwh>();
             tjgwhBindingSource.DataSource = ServiceQuery.GetAlljgwh(Convert.ToInt32(dgvkszdjg.Rows[dgvkszdjg.CurrentRow.Index].Cells["zdxhDataGridViewTextBoxColumn"].Value));
@@ -148,6 +150,8 @@ namespace RENRABEX.BasicSettings
             // lbjcxmid and lbzdxh are the keys an insert uses. lbzdxh is also kept for updates.
             lbjcxmid.Text = dgvkszdjg.Rows[dgvkszdjg.CurrentRow.Index].Cells["jcxmbmDataGridViewTextBoxColumn1"].Value.ToString();
             lbzdxh.Text = dgvkszdjg.Rows[dgvkszdjg.CurrentRow.Index].Cells["zdxhDataGridViewTextBoxColumn"].Value.ToString();
+            // A result picked before belongs to the last diagnosis: 修改 waits for a new pick.
+            lbjcxm.Text = "jcxm";
             tbxssx.Text = "";
             tbjgms.Text = "";
             // A new diagnosis means the form is no longer in add mode.
@@ -218,9 +222,10 @@ namespace RENRABEX.BasicSettings
                         model.jcjgxh = Convert.ToInt16(ServiceContainer.GetService<IBasic>().GetMax(model.DbTableName, 1));
                         OperationResult result = ServiceContainer.GetService<It_jgwh>().Insert(model);
                         MessageBox.Show(result.Message);
-                        // The model is appended to the local list rather than reloaded, so the
-                        // grid shows exactly what was sent.
-                        tjgwhBindingSource.Add(model);
+                        // A stored model is appended to the local list rather than reloaded, so
+                        // the grid shows exactly what was sent.
+                        if (result.State == 1)
+                            tjgwhBindingSource.Add(model);
                     }
                 }
         }
@@ -286,7 +291,8 @@ namespace RENRABEX.BasicSettings
 
             OperationResult result = ServiceContainer.GetService<It_jgwh>().Del(model);
             MessageBox.Show(result.Message);
-            tjgwhBindingSource.Remove(model);
+            if (result.State == 1)
+                tjgwhBindingSource.Remove(model);
         }
 
         private void tbxssx_KeyDown(object sender, KeyEventArgs e)

@@ -158,6 +158,9 @@ namespace RENRABEX.BasicSettings
             
             if (ks != null && zt == 0 && tbksbm.Text != "" && Commit(ks))
             {
+                // The stored department is the base, so what the form does not edit (its 注销 state) is kept.
+                ks.ksbm = Convert.ToInt32(tbksbm.Text);
+                ks = ServiceContainer.GetService<It_ks>().Model(ks);
                 // kszjm is derived from the first pinyin letters of the name.
                 ks.kszjm = StrToPinyin.GetChineseFirstSpell(tbksmc.Text);
                 //修改科室信息
@@ -198,9 +201,8 @@ namespace RENRABEX.BasicSettings
                    
                 }
                 ks.ksmc = tbksmc.Text;
-                // fxsx is Int16, so a value such as 40000 throws OverflowException. The digit-only
-                // key filter does not stop an empty box, and Convert throws FormatException on
-                // empty text.
+                // fxsx is Int16, so a value such as 40000 throws OverflowException. Commit has
+                // already refused an empty box.
                 ks.fxsx = Convert.ToInt16(tbfxsx.Text);
                 ks.zdmc = tbzdmc.Text;
                 ks.wlks = tbwlks.Text;
@@ -300,8 +302,9 @@ namespace RENRABEX.BasicSettings
 
         private void button1_Click(object sender, EventArgs e)
         {
-            // Enter new-record mode and clear every editable field.
+            // Enter new-record mode with a new department and clear every editable field.
             zt = 1;
+            ks = new keshi();
             tbksbm.Text = "";
             tbxssx.Text = "";
             tblkbg.Text = "";
@@ -346,6 +349,22 @@ namespace RENRABEX.BasicSettings
             if (tblkbg.Text == "")
             {
                 MessageBox.Show("报告落款不能为空！");
+                return false;
+            }
+            // The three orders are read as numbers, which empty text is not.
+            if (tbxssx.Text == "")
+            {
+                MessageBox.Show("显示顺序不能为空！");
+                return false;
+            }
+            if (tblrsx.Text == "")
+            {
+                MessageBox.Show("录入顺序不能为空！");
+                return false;
+            }
+            if (tbfxsx.Text == "")
+            {
+                MessageBox.Show("分析顺序不能为空！");
                 return false;
             }
             return true;

@@ -111,7 +111,10 @@ namespace RENRABEX.BasicSettings
                 It_kszdjg kszdjgService = ServiceContainer.GetService<It_kszdjg>();
                 OperationResult result = kszdjgService.Update(entity);
                 MessageBox.Show(result.Message);
+                // Reloading the items moves to the first one; the edited item is made current again.
+                int jcxmRow = tjcxmBindingSource.Position;
                 cbbks_SelectedIndexChanged(sender, e);
+                tjcxmBindingSource.Position = jcxmRow;
                 // This handler reads CurrentRow and ignores its arguments, so passing nulls works.
                 dgvjcxmlist_CellClick(null, null);
             }
@@ -162,10 +165,12 @@ namespace RENRABEX.BasicSettings
             else
             {
                 t_kszdjg entity = dgvkszdjglist.Rows[dgvkszdjglist.CurrentRow.Index].DataBoundItem as t_kszdjg;
-                // The row leaves the grid before Del runs, and this handler never puts it back.
-                tkszdjgBindingSource.Remove(entity);
                 It_kszdjg kszdjgService = ServiceContainer.GetService<It_kszdjg>();
-                MessageBox.Show(kszdjgService.Del(entity).Message);
+                OperationResult result = kszdjgService.Del(entity);
+                MessageBox.Show(result.Message);
+                // The row leaves the grid only once Del has removed it.
+                if (result.State == 1)
+                    tkszdjgBindingSource.Remove(entity);
             }
         }
 
@@ -201,8 +206,9 @@ namespace RENRABEX.BasicSettings
                 It_kszdjg kszdjgService = ServiceContainer.GetService<It_kszdjg>();
                 OperationResult result = kszdjgService.Insert(entity);
                 MessageBox.Show(result.Message);
-                // The new entity is appended locally without reloading from the service.
-                tkszdjgBindingSource.Add(entity);
+                // A stored entity is appended locally without reloading from the service.
+                if (result.State == 1)
+                    tkszdjgBindingSource.Add(entity);
             }
         }
 

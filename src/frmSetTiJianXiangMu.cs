@@ -22,9 +22,10 @@ namespace RENRABEX.BasicSettings
             List<keshi> li_ks = sv_ks.GetAllks("", -1, Convert.ToInt32(LoginUser.yydm));
             BsKs.DataSource = li_ks;
             dgvkslist.Refresh();
-            // Selecting the first department loads its items when the form opens. This needs at
-            // least one department in the list.
-            dgvkslist.Rows[0].Selected = true;
+            // Selecting the first department loads its items when the form opens. With no
+            // departments nothing is selected.
+            if (dgvkslist.Rows.Count > 0)
+                dgvkslist.Rows[0].Selected = true;
         }
 
         private void dgvkslist_SelectionChanged(object sender, EventArgs e)
@@ -113,7 +114,14 @@ namespace RENRABEX.BasicSettings
 
         private t_jcxm setJcxm()
         {
-            System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex("^\\d*$");
+            // ECMAScript keeps \d to the digits 0-9, the only ones Convert.ToInt32 reads.
+            System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex("^\\d*$", System.Text.RegularExpressions.RegexOptions.ECMAScript);
+            // The item goes to the department that setDgv_jxmxx shows; with no departments there is none.
+            if (tbxksbm.Text == "")
+            {
+                MessageBox.Show("请选择科室!");
+                return null;
+            }
             // The pattern also matches an empty string, so the empty check must come first.
             if (tbxxmbm.Text == "")
             {
@@ -246,6 +254,10 @@ namespace RENRABEX.BasicSettings
                 return;
             }
             
+            // 注销 is not on the form, so the item keeps its stored state.
+            t_jcxm old = ((List<t_jcxm>)BsJcxm.DataSource).Find(x => x.jcxmbm == jcxm.jcxmbm);
+            if (old != null)
+                jcxm.zhuxiao = old.zhuxiao;
             It_jcxm sv_jcxm = ServiceContainer.GetService<It_jcxm>();
             RENRABEX.Data.OperationResult or = sv_jcxm.Update(jcxm);
             MessageBox.Show(or.Message);

@@ -90,6 +90,7 @@ namespace RENRABEX.BasicSettings
 
             //保存图片
             img.Save(Application.StartupPath + "\\" + Guid.NewGuid() + ".jpg", ImageFormat.Jpeg);
+            img.Dispose();
         }
 
     }

@@ -116,7 +116,8 @@ namespace RENRABEX.BasicSettings
         {
             #region <<数据验证>>
 
-            Regex r = new Regex(@"^\d*$");
+            // ECMAScript keeps \d to the digits 0-9, the only ones Convert.ToInt32 reads.
+            Regex r = new Regex(@"^\d*$", RegexOptions.ECMAScript);
             // "\d*" also matches an empty string, so this empty check must stay ahead of the
             // pattern test to give its own message.
             if (tbxxssx.Text == "")

@@ -51,10 +51,16 @@ namespace RENRABEX.Tests
 
             ClickRow(f, "dgvksList", 0);
             Click(f, "button4");
-            Assert.Equal(1, Scalar("SELECT zhuxiao FROM keshi WHERE ksmc = '内科'"));
+            ClickRow(f, "dgvksList", 0);
+            Text(f, "tbkszdjg", "未见明显异常");
+            Click(f, "button3");
+            Assert.Equal(1, Scalar("SELECT zhuxiao FROM keshi WHERE kszdjg = '未见明显异常'"));
             DataGridView grid = Get<DataGridView>(f, "dgvksList");
             Assert.Equal(Color.Red, grid.Rows[0].DefaultCellStyle.BackColor);
             Assert.NotEqual(Color.Red, grid.Rows[1].DefaultCellStyle.BackColor);
+            NewKs(f, "眼科", 0);
+            Click(f, "button2");
+            Assert.Equal(0, Scalar("SELECT zhuxiao FROM keshi WHERE ksmc = '眼科'"));
 
             Assert.Equal(Color.Red, Get<DataGridView>(Open(new frmKS()), "dgvksList").Rows[0].DefaultCellStyle.BackColor);
 
@@ -80,10 +86,19 @@ namespace RENRABEX.Tests
             Text(f, "tblkbg", "");
             Click(f, "button2");
             Assert.Equal("报告落款不能为空！", ui.Last);
+            NewKs(f, "内科", 0);
+            Text(f, "tbxssx", "");
+            Click(f, "button2");
+            Assert.Equal("显示顺序不能为空！", ui.Last);
             Assert.Equal(0L, Scalar("SELECT count(*) FROM keshi"));
             NewKs(f, "内科", 0);
             Click(f, "button2");
             Assert.Equal(1L, Scalar("SELECT count(*) FROM keshi"));
+            ClickRow(f, "dgvksList", 0);
+            Text(f, "tbksmc", "");
+            Click(f, "button3");
+            Assert.Equal("科室名称不能为空！", ui.Messages[ui.Messages.Count - 2]);
+            Assert.Equal("内科", Scalar("SELECT ksmc FROM keshi"));
         }
 
         [Fact]
@@ -152,6 +167,7 @@ namespace RENRABEX.Tests
             Assert.Equal("血压", Scalar("SELECT jcxmmc FROM t_jcxm WHERE jcxmbm = 1"));
 
             Click(f, "btnzxxdxm");
+            Click(f, "btnxg");
             Assert.Equal(new[] { "已注销" }, Column(f, "dgvtjxmxx", "zxbj"));
             Click(f, "btnqxzx");
             Assert.Equal(new[] { "未注销" }, Column(f, "dgvtjxmxx", "zxbj"));
@@ -176,10 +192,15 @@ namespace RENRABEX.Tests
         }
 
         [Fact]
-        public void XiangMuRefusesNumericItemWithoutLimits()
+        public void XiangMuRefusesItemWithoutDepartmentOrLimits()
         {
-            AddKs("内科");
             frmSetTiJianXiangMu f = Open(new frmSetTiJianXiangMu());
+            Click(f, "btnxjxm");
+            FillItem(f, "血糖", "6.1", "3.9");
+            Click(f, "btntj");
+            Assert.Equal("请选择科室!", ui.Last);
+            AddKs("内科");
+            f = Open(new frmSetTiJianXiangMu());
             Click(f, "btnxjxm");
             FillItem(f, "血糖", "", "3.9");
             Click(f, "btntj");

@@ -75,6 +75,8 @@ namespace RENRABEX.Tests
             Click(f, "button1");
             Assert.Equal("删除成功！", ui.Last);
             Assert.Null(ServiceContainer.GetService<It_ttgzb>().GetModelBytm(1234567890));
+            Scan(f, "0123456789");
+            Assert.Equal(new[] { "张三", "", "" }, new[] { Box(f, "tbxm"), Box(f, "tbbm"), Box(f, "tbdw") });
         }
 
         [Fact]

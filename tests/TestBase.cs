@@ -61,6 +61,8 @@ namespace RENRABEX.Tests
             forms.Add(form);
             form.Show();
             Application.DoEvents();
+            if (ui.Error != null)
+                throw ui.Error;
             return form;
         }
 
@@ -136,7 +138,7 @@ namespace RENRABEX.Tests
     {
         public readonly List<string> Messages = new List<string>();
         public DialogResult Answer = DialogResult.OK;
-        /// <summary>What failed in a dialog's action, or an unexpected dialog; Click throws it.</summary>
+        /// <summary>What failed in a dialog's action or in a window's Load (Mono hands that to ThreadException), or an unexpected dialog; Open and Click throw it.</summary>
         public Exception Error;
         readonly Timer timer = new Timer { Interval = 20 };
         readonly Dictionary<Type, Action<Form>> dialogs = new Dictionary<Type, Action<Form>>();
@@ -147,6 +149,12 @@ namespace RENRABEX.Tests
         {
             timer.Tick += Tick;
             timer.Start();
+            Application.ThreadException += Failed;
+        }
+
+        void Failed(object sender, System.Threading.ThreadExceptionEventArgs e)
+        {
+            Error = e.Exception;
         }
 
         public string Last => Messages.LastOrDefault();
@@ -205,6 +213,7 @@ namespace RENRABEX.Tests
 
         public void Dispose()
         {
+            Application.ThreadException -= Failed;
             timer.Dispose();
         }
     }

@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using EAS.Services;
 using RENRABEX.BasicSettings;
@@ -35,15 +36,16 @@ namespace RENRABEX.Tests
         public void ZhenDuanJobModifiesAfterNewOncePicked()
         {
             int ksbm = AddKs("内科", 1);
-            Xm(ksbm, "血压", 1);
-            Xm(ksbm, "旧项目", 2, 1);
+            Xm(ksbm, "体温", 1);
+            Xm(ksbm, "血压", 2);
+            Xm(ksbm, "旧项目", 3, 1);
             frmKeShiZhenDuan f = Open(new frmKeShiZhenDuan());
             DataGridView items = Get<DataGridView>(f, "dgvjcxmlist");
-            Assert.Equal(new[] { "血压", "旧项目" }, Column(f, "dgvjcxmlist", "jcxmmc"));
-            Assert.Equal(Color.Red, items.Rows[1].DefaultCellStyle.BackColor);
+            Assert.Equal(new[] { "体温", "血压", "旧项目" }, Column(f, "dgvjcxmlist", "jcxmmc"));
+            Assert.Equal(Color.Red, items.Rows[2].DefaultCellStyle.BackColor);
             Assert.NotEqual(Color.Red, items.Rows[0].DefaultCellStyle.BackColor);
 
-            ClickRow(f, "dgvjcxmlist", 0);
+            ClickRow(f, "dgvjcxmlist", 1);
             foreach (string zdjg in new[] { "高血压", "低血压" })
             {
                 Click(f, "button1");
@@ -59,6 +61,7 @@ namespace RENRABEX.Tests
             Click(f, "button3");
             Assert.Equal("修改成功！", ui.Last);
             Assert.Equal(new[] { "低血压", "血压偏高" }, Column(f, "dgvkszdjglist", "zdjg"));
+            Assert.Equal("血压", Get<TextBox>(f, "tbjcxmmc").Text);
 
             ClickRow(f, "dgvkszdjglist", 0);
             Click(f, "button4");
@@ -87,7 +90,9 @@ namespace RENRABEX.Tests
         [Fact]
         public void ChangJianJieGuoJob()
         {
-            int zdxh = Zd(Xm(AddKs("内科", 1), "血压", 1), "高血压", 1);
+            int jcxm = Xm(AddKs("内科", 1), "血压", 1);
+            int zdxh = Zd(jcxm, "高血压", 1);
+            Zd(jcxm, "低血压", 2);
             frmChangJianJieGuo f = Open(new frmChangJianJieGuo());
             ClickRow(f, "dgvzhxmlist", 0);
             ClickRow(f, "dgvkszdjg", 0);
@@ -114,6 +119,12 @@ namespace RENRABEX.Tests
             ClickRow(f, "dgvkszdjglist", 0);
             Click(f, "button4");
             Assert.Equal("删除成功！", ui.Last);
+
+            ClickRow(f, "dgvkszdjglist", 0);
+            ClickRow(f, "dgvkszdjg", 1);
+            Text(f, "tbxssx", "1");
+            Text(f, "tbjgms", "血压偏低");
+            Click(f, "button3");
             Assert.Equal("血压未见异常", ServiceContainer.GetService<It_jgwh>().GetAlljgwh(zdxh).Single().jcjg);
         }
 
@@ -122,6 +133,8 @@ namespace RENRABEX.Tests
         {
             Zd(Xm(AddKs("内科", 1), "血压", 1), "高血压", 1);
             frmChangJianJieGuo f = Open(new frmChangJianJieGuo());
+            // .NET raises CellClick for a header click, as row -1; Mono's grid does not.
+            f.GetType().GetMethod("dgvkszdjg_CellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, new DataGridViewCellEventArgs(2, -1) });
             Click(f, "button1");
             Text(f, "tbxssx", "1");
             Click(f, "button2");
