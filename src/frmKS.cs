@@ -158,14 +158,13 @@ namespace RENRABEX.BasicSettings
             
             if (ks != null && zt == 0 && tbksbm.Text != "" && Commit(ks))
             {
-                // The stored department is the base, so what the form does not edit (its 注销 state) is kept.
-                ks.ksbm = Convert.ToInt32(tbksbm.Text);
-                ks = ServiceContainer.GetService<It_ks>().Model(ks);
-                // kszjm is derived from the first pinyin letters of the name.
-                ks.kszjm = StrToPinyin.GetChineseFirstSpell(tbksmc.Text);
                 //修改科室信息
                 BLL.It_ks Business = ServiceContainer.GetService<It_ks>();
                 ks.ksbm = Convert.ToInt32(tbksbm.Text);
+                // The stored department is the base, so what the form does not edit (its 注销 state) is kept.
+                ks = Business.Model(ks);
+                // kszjm is derived from the first pinyin letters of the name.
+                ks.kszjm = StrToPinyin.GetChineseFirstSpell(tbksmc.Text);
                 ks.xssx = Convert.ToInt32(tbxssx.Text);
                 ks.bglk = tblkbg.Text;
                 //科室类型
