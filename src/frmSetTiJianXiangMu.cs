@@ -114,8 +114,9 @@ namespace RENRABEX.BasicSettings
 
         private t_jcxm setJcxm()
         {
-            // ECMAScript keeps \d to the digits 0-9, the only ones Convert.ToInt32 reads.
-            System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex("^\\d*$", System.Text.RegularExpressions.RegexOptions.ECMAScript);
+            // ECMAScript keeps \d to the digits 0-9, the only ones Convert.ToInt32 reads, and nine
+            // digits at most stay within its range.
+            System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex("^\\d{0,9}$", System.Text.RegularExpressions.RegexOptions.ECMAScript);
             // The item goes to the department that setDgv_jxmxx shows; with no departments there is none.
             if (tbxksbm.Text == "")
             {

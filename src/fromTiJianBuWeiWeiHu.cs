@@ -116,9 +116,10 @@ namespace RENRABEX.BasicSettings
         {
             #region <<数据验证>>
 
-            // ECMAScript keeps \d to the digits 0-9, the only ones Convert.ToInt32 reads.
-            Regex r = new Regex(@"^\d*$", RegexOptions.ECMAScript);
-            // "\d*" also matches an empty string, so this empty check must stay ahead of the
+            // ECMAScript keeps \d to the digits 0-9, the only ones Convert.ToInt32 reads, and nine
+            // digits at most stay within its range.
+            Regex r = new Regex(@"^\d{0,9}$", RegexOptions.ECMAScript);
+            // The pattern also matches an empty string, so this empty check must stay ahead of the
             // pattern test to give its own message.
             if (tbxxssx.Text == "")
             {
