@@ -18,6 +18,8 @@ fi
 
 cluster=$(pg_lsclusters -h | awk 'NR==1 {print $1" "$2}')
 [ -n "$cluster" ] || { pg_createcluster 15 main; cluster="15 main"; }
+# A socket lock left by a server that was killed stops the start when its pid is taken again.
+pg_lsclusters -h | awk 'NR==1 {exit $4 != "online"}' || rm -f /var/run/postgresql/.s.PGSQL.*.lock
 pg_ctlcluster $cluster start 2>/dev/null || true
 for i in $(seq 30); do su postgres -c "psql -qAtc 'select 1'" >/dev/null 2>&1 && break; sleep 1; done
 su postgres -c "psql -qc \"ALTER USER postgres PASSWORD 'postgres'\""
