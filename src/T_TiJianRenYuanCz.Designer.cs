@@ -269,7 +269,7 @@ namespace RENRABEX.BasicSettings
             this.tb1_TM.Name = "tb1_TM";
             this.tb1_TM.Size = new System.Drawing.Size(154, 21);
             this.tb1_TM.TabIndex = 4;
-            this.tb1_TM.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBox22_KeyUp);
+            this.tb1_TM.KeyUp += new System.Windows.Forms.KeyEventHandler(this.tb1_TM_KeyUp);
             // 
             // label22
             // 

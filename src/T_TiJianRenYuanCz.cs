@@ -27,7 +27,7 @@ namespace RENRABEX.BasicSettings
         /// The code must be exactly 10 characters and fit in an int; a 10-digit code above
         /// 2147483647 fails TryParse, and nothing happens.
         /// </summary>
-        private void textBox22_KeyUp(object sender, KeyEventArgs e)
+        private void tb1_TM_KeyUp(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {

@@ -617,7 +617,7 @@ namespace RENRABEX.BasicSettings
             this.dgvkszdjglist.Size = new System.Drawing.Size(705, 188);
             this.dgvkszdjglist.TabIndex = 4;
             this.dgvkszdjglist.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvkszdjglist_CellClick);
-            this.dgvkszdjglist.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView3_CellContentClick);
+            this.dgvkszdjglist.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvkszdjglist_CellContentClick);
             // 
             // xssx1
             // 

@@ -57,7 +57,7 @@ namespace RENRABEX.BasicSettings
         {
         }
 
-        private void dataGridView3_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        private void dgvkszdjglist_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
         }
 

@@ -63,7 +63,7 @@ namespace RENRABEX.BasicSettings
             this.cbxKs.Name = "cbxKs";
             this.cbxKs.Size = new System.Drawing.Size(121, 20);
             this.cbxKs.TabIndex = 2;
-            this.cbxKs.SelectionChangeCommitted += new System.EventHandler(this.cbxKs_SelectedIndexChanged);
+            this.cbxKs.SelectionChangeCommitted += new System.EventHandler(this.cbxKs_SelectionChangeCommitted);
             // 
             // dgvtjxmxx
             // 

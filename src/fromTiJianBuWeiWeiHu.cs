@@ -33,7 +33,7 @@ namespace RENRABEX.BasicSettings
         /// Wired to SelectionChangeCommitted, so it runs only on a user choice, not when Load binds
         /// the list. That is why Load loads the first department itself.
         /// </summary>
-        private void cbxKs_SelectedIndexChanged(object sender, EventArgs e)
+        private void cbxKs_SelectionChangeCommitted(object sender, EventArgs e)
         {
             int ksbm = System.Convert.ToInt32(cbxKs.SelectedValue);
             setdgvtjxmxx(ksbm);
