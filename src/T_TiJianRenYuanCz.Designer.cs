@@ -1,5 +1,5 @@
 namespace RENRABEX.BasicSettings
-{[global::RENRABEX.Kernel.Module (ModuleName ="体检人员操作",ModuleID ="C73CBCF4-59D8-4F3A-A00B-C7A1947C14C3")]
+{
     partial class T_TiJianRenYuanCz
     {
         /// <summary> 

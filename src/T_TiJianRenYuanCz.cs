@@ -13,6 +13,7 @@ namespace RENRABEX.BasicSettings
 {
     using MessageBox = System.Windows.Forms.MessageBox;
 
+    [Module(ModuleName = "体检人员操作", ModuleID = "C73CBCF4-59D8-4F3A-A00B-C7A1947C14C3")]
     public partial class T_TiJianRenYuanCz : baseChildForm
     {
         Point startPosition;//菜单出现前的光标位置

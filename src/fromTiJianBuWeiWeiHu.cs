@@ -4,11 +4,12 @@ using System.Windows.Forms;
 using EAS.Services;
 using RENRABEX.BLL;
 using RENRABEX.Entities;
+using RENRABEX.Kernel;
 using System.Text.RegularExpressions;
 
 namespace RENRABEX.BasicSettings
 {
-    [global::RENRABEX.Kernel.Module(ModuleID = "A802AC4C-53CA-48F9-AD63-F3DC1F8135B2", ModuleName = "体检部位设置")]
+    [Module(ModuleID = "A802AC4C-53CA-48F9-AD63-F3DC1F8135B2", ModuleName = "体检部位设置")]
     public partial class fromTiJianBuWeiWeiHu : RENRABEX.Window.baseChildForm
     {
         public fromTiJianBuWeiWeiHu()
@@ -18,7 +19,7 @@ namespace RENRABEX.BasicSettings
 
         private void fromTiJianBuWeiWeiHu_Load(object sender, EventArgs e)
         {
-            It_ks it_Ks=EAS.Services.ServiceContainer.GetService<It_ks>();
+            It_ks it_Ks=ServiceContainer.GetService<It_ks>();
             List<keshi> list=it_Ks.GetAllks(string.Empty, -1, 0);
             cbxKs.DataSource = list;
             cbxKs.DisplayMember = "ksmc";
@@ -35,12 +36,12 @@ namespace RENRABEX.BasicSettings
         /// </summary>
         private void cbxKs_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            int ksbm = System.Convert.ToInt32(cbxKs.SelectedValue);
+            int ksbm = Convert.ToInt32(cbxKs.SelectedValue);
             setdgvtjxmxx(ksbm);
         }
         private void setdgvtjxmxx(int ksbm)
         {
-            It_jcxm it_Jcxm = EAS.Services.ServiceContainer.GetService<It_jcxm>();
+            It_jcxm it_Jcxm = ServiceContainer.GetService<It_jcxm>();
             List<t_jcxm> list=it_Jcxm.getAllJcxm(ksbm);
             // Mono: the grid's current row must lie inside the new list, or rebinding throws "Parameter name: y".
             BsJcxm.Position = 0;
@@ -68,7 +69,7 @@ namespace RENRABEX.BasicSettings
                 }
                 // "jcxm" is the hidden column bound to jcxmbm.
                 string jcxm = dgvtjxmxx.Rows[index].Cells["jcxm"].Value.ToString();
-                It_bwwh it_Bwwh = EAS.Services.ServiceContainer.GetService<It_bwwh>();
+                It_bwwh it_Bwwh = ServiceContainer.GetService<It_bwwh>();
                 List<t_bwwh> list = it_Bwwh.getAllBwwh(Convert.ToInt32(jcxm));
                 bsjcbw.Position = 0;
                 bsjcbw.DataSource = list;
@@ -96,8 +97,8 @@ namespace RENRABEX.BasicSettings
                 return;
             }
 
-            It_bwwh it_Bwwh = EAS.Services.ServiceContainer.GetService<It_bwwh>();
-            IBasic it_Basic = EAS.Services.ServiceContainer.GetService<IBasic>();
+            It_bwwh it_Bwwh = ServiceContainer.GetService<It_bwwh>();
+            IBasic it_Basic = ServiceContainer.GetService<IBasic>();
 
             // setBwwh leaves xh unset, so the key is taken from GetMax for this table before the
             // insert.
@@ -170,7 +171,7 @@ namespace RENRABEX.BasicSettings
             // check item come from the inputs.
             t_Bwwh.xh = Convert.ToInt32(xh);
 
-            It_bwwh it_Bwwh = EAS.Services.ServiceContainer.GetService<It_bwwh>();
+            It_bwwh it_Bwwh = ServiceContainer.GetService<It_bwwh>();
 
             RENRABEX.Data.OperationResult oResult = it_Bwwh.Update(t_Bwwh);
             MessageBox.Show(oResult.Message);
@@ -193,7 +194,7 @@ namespace RENRABEX.BasicSettings
                 t_bwwh t_Bwwh = new t_bwwh();
                 t_Bwwh.xh = Convert.ToInt32(xh);
 
-                It_bwwh it_Bwwh = EAS.Services.ServiceContainer.GetService<It_bwwh>();
+                It_bwwh it_Bwwh = ServiceContainer.GetService<It_bwwh>();
 
                 RENRABEX.Data.OperationResult oResult = it_Bwwh.Delete(t_Bwwh);
                 MessageBox.Show(oResult.Message);
