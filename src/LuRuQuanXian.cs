@@ -33,10 +33,9 @@ namespace RENRABEX.BasicSettings
         private void LuRuQuanXian_Load(object sender, EventArgs e)
         {
             dgv_syks.AutoGenerateColumns = dgv_kczks.AutoGenerateColumns = dgv_czylist.AutoGenerateColumns = false;
-            DataTable dt = new DataTable();
             IQuanXian qx = ServiceContainer.GetService<IQuanXian>();
             string s = qx.getczylist(LoginUser.yydm);
-            dt = JsonConvert.DeserializeObject(s, typeof(DataTable)) as DataTable;
+            DataTable dt = JsonConvert.DeserializeObject(s, typeof(DataTable)) as DataTable;
             dgv_czylist.DataSource = dt;
             It_ks iks = ServiceContainer.GetService<It_ks>();
             List<keshi> l = iks.GetAllks("", -1, int.Parse( LoginUser.yydm));

@@ -84,7 +84,7 @@ namespace RENRABEX.BasicSettings
             tbkszt.Text = dgvksList.Rows[e.RowIndex].Cells["注销状态"].Value.ToString() == "1" ? "注销" : "正常";
             // ccks and bgbt have no grid column, so they are read from the bound keshi. The
             // binding source holds List<keshi>.
-            keshi k = dgvksList.Rows[e.RowIndex].DataBoundItem as keshi; ;
+            keshi k = dgvksList.Rows[e.RowIndex].DataBoundItem as keshi;
             if (k.ccks == 0)
             {
                 cb_ccks.Checked = false;

@@ -143,7 +143,6 @@ namespace RENRABEX.BasicSettings
             }
             else
             {
-                OperationResult result = new OperationResult();
                 int mid = 0;
                 if (dgvMenuInfo.SelectedRows.Count > 0)
                 {

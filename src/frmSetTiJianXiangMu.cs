@@ -76,10 +76,10 @@ namespace RENRABEX.BasicSettings
                 tbxzcjg.Text = jcxm.zcjg;
                 // The stored code must be 0 to 2. Any other value makes SelectedIndex throw
                 // ArgumentOutOfRangeException.
-                cbxsyxb.SelectedIndex = (int)(jcxm.xb);
-                cbxhyzk.SelectedIndex = (int)(jcxm.hyzk);
+                cbxsyxb.SelectedIndex = jcxm.xb;
+                cbxhyzk.SelectedIndex = jcxm.hyzk;
                 tbxxssx.Text = jcxm.xssx.ToString();
-                cbxjglx.SelectedIndex = (int)(jcxm.lx);
+                cbxjglx.SelectedIndex = jcxm.lx;
                 tbxhsbm.Text = jcxm.yzbm;
                 tbxtqbm.Text = jcxm.tqbm;
                 tbxdyfw.Text = jcxm.dyckfw;
@@ -207,7 +207,7 @@ namespace RENRABEX.BasicSettings
                 return null;
             }
 
-            jcxm.lx = Convert.ToInt16(cbxjglx.SelectedIndex.ToString());
+            jcxm.lx = Convert.ToInt16(cbxjglx.SelectedIndex);
             
             // Result type 0 is the first combo entry, numeric. It needs both limits, and -1 is the
             // marker for a blank limit.

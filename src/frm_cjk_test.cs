@@ -78,9 +78,7 @@ namespace RENRABEX.BasicSettings
 
            
 
-            System.Drawing.Bitmap img = null;
-
-            img = videoSourcePlayer.GetCurrentVideoFrame();
+            Bitmap img = videoSourcePlayer.GetCurrentVideoFrame();
 
             if (img == null)
             {

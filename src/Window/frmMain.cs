@@ -45,8 +45,7 @@ namespace RENRABEX.Window
             {
                 foreach (DataRow dr in functions.Select("pid=" + pid, "px"))
                 {
-                    DataRow function = dr;
-                    items.Add(dr["mname"].ToString(), null, (sender, e) => Open(function));
+                    items.Add(dr["mname"].ToString(), null, (sender, e) => Open(dr));
                 }
             }
         }
