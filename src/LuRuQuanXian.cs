@@ -98,14 +98,14 @@ namespace RENRABEX.BasicSettings
             }
             addks(e.RowIndex);
         }
-        private void addks(int e)
+        private void addks(int rowIndex)
         {
             if (string.IsNullOrEmpty(_czy))
             {
                 MessageBox.Show("请选择要维护的操作员！");
                 return;
             }
-            t_ks d = dgv_syks.Rows[e].DataBoundItem as t_ks;
+            t_ks d = dgv_syks.Rows[rowIndex].DataBoundItem as t_ks;
             DataTable t = dgv_kczks.DataSource as DataTable;
             // An empty permission list deserializes to a table with no columns, so they are
             // created before the first row is added. ksbm is Int32 so the filter below and the

@@ -111,8 +111,8 @@ namespace RENRABEX.BasicSettings
         private void BangDV(int tm)
         {
             It_ttgzb iGZ = ServiceContainer.GetService<It_ttgzb>();
-            string a = iGZ.getTjxmByTmCc(tm.ToString());
-            DataTable dt = JsonConvert.DeserializeObject(a, typeof(DataTable)) as DataTable;
+            string json = iGZ.getTjxmByTmCc(tm.ToString());
+            DataTable dt = JsonConvert.DeserializeObject(json, typeof(DataTable)) as DataTable;
             // With auto-generation off, only the designer columns show. The hidden ztz, zhbm and
             // tm columns must stay bound: the colouring reads ztz, and the menu handlers read zhbm
             // and tm.
@@ -226,8 +226,8 @@ namespace RENRABEX.BasicSettings
                         {
                             return;
                         }
-                        var whichRecord = ServiceContainer.GetService<It_grgzb>().Del(tm);
-                        MessageBox.Show(whichRecord.Message);
+                        var result = ServiceContainer.GetService<It_grgzb>().Del(tm);
+                        MessageBox.Show(result.Message);
                     }
                     else
                     {
@@ -236,8 +236,8 @@ namespace RENRABEX.BasicSettings
                         {
                             return;
                         }
-                        var whichRecord = ServiceContainer.GetService<It_ttgzb>().Del(tm);
-                        MessageBox.Show(whichRecord.Message);
+                        var result = ServiceContainer.GetService<It_ttgzb>().Del(tm);
+                        MessageBox.Show(result.Message);
                     }
                 }
             }
@@ -271,8 +271,8 @@ namespace RENRABEX.BasicSettings
                             return;
                         }
                         model.tmztz = Convert.ToInt16(comboBox1.SelectedValue);
-                        var whichRecord = ServiceContainer.GetService<It_grgzb>().Updategrgzb(model);
-                        MessageBox.Show(whichRecord.Message);
+                        var result = ServiceContainer.GetService<It_grgzb>().Updategrgzb(model);
+                        MessageBox.Show(result.Message);
                     }
                     else
                     {
@@ -282,8 +282,8 @@ namespace RENRABEX.BasicSettings
                             return;
                         }
                         model.tmztz = Convert.ToInt16(comboBox1.SelectedValue);
-                        var whichRecord = ServiceContainer.GetService<It_ttgzb>().UpdateModel(model);
-                        MessageBox.Show(whichRecord.Message);
+                        var result = ServiceContainer.GetService<It_ttgzb>().UpdateModel(model);
+                        MessageBox.Show(result.Message);
                     }
                 }
             }

@@ -34,16 +34,16 @@ namespace RENRABEX.BasicSettings
             // fbl must be width, a lowercase 'x', then height. For example, "640x480" gives width
             // 640 and height 480. Any other form throws here.
             int height = Int32.Parse(fbl.Split('x')[1]);
-            int wth = Int32.Parse(fbl.Split('x')[0]);
+            int width = Int32.Parse(fbl.Split('x')[0]);
 
-            this.Width = wth;
+            this.Width = width;
             this.Height = height;
 
             // Only an exact frame-size match is applied, and the last match wins. If none matches,
             // VideoResolution is left as it was.
             foreach (VideoCapabilities vc in videoCapabilities)
             {
-                if (vc.FrameSize.Width == wth && vc.FrameSize.Height == height) videoDevice.VideoResolution = vc;
+                if (vc.FrameSize.Width == width && vc.FrameSize.Height == height) videoDevice.VideoResolution = vc;
             }
             videoSourcePlayer.VideoSource = videoDevice;
             videoSourcePlayer.Start();
