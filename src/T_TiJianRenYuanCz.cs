@@ -126,17 +126,17 @@ namespace RENRABEX.BasicSettings
                 int ztz = Convert.ToInt32(dgvtjxm.Rows[i].Cells["ztz"].Value);
                 // A ztz of 0 keeps the default colour. 1 is magenta and 2 is grey. Any other
                 // value, negatives included, is light green.
-                if (ztz == 0)
+                if (ztz == (int)EKHTJXM.未体检)
                 {
                     continue;
                 }
-                else if (ztz == 1)
+                else if (ztz == (int)EKHTJXM.临时保存)
                 {
-                    dgvtjxm.Rows[i].DefaultCellStyle.BackColor = Color.FromArgb(255, 0, 255); //"#FF00FF";
+                    dgvtjxm.Rows[i].DefaultCellStyle.BackColor = Color.Magenta;
                 }
-                else if (ztz == 2)
+                else if (ztz == (int)EKHTJXM.放弃)
                 {
-                    dgvtjxm.Rows[i].DefaultCellStyle.BackColor = Color.FromArgb(128, 128, 128); //"#808080";
+                    dgvtjxm.Rows[i].DefaultCellStyle.BackColor = Color.Gray;
                 }
                 else
                 {
